@@ -1,0 +1,118 @@
+using Google.ProtocolBuffers;
+using System;
+using System.IO;
+using pb = global::Google.ProtocolBuffers;
+namespace MyLib {
+  #region Messages
+  public sealed class GCSplitUserProps : GeneratedMessageLite<GCSplitUserProps, GCSplitUserProps.Builder> {
+    private static readonly GCSplitUserProps defaultInstance = new Builder().BuildPartial();
+    
+    static GCSplitUserProps() {
+      object.ReferenceEquals(MPropsProtoc.Descriptor, null);
+    }
+    
+    public GCSplitUserProps() {}
+    
+    public static GCSplitUserProps DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize;
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        
+        size = 0;
+        return size;
+      }
+    }
+    
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      GCSplitUserProps other = obj as GCSplitUserProps;
+      if (other == null) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+    }
+    
+    public static GCSplitUserProps ParseFrom(pb::ByteString data) {
+      return CreateBuilder().MergeFrom(data).BuildParsed();
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public static Builder CreateBuilder(GCSplitUserProps prototype) {
+      return new Builder().MergeFrom(prototype);
+    }
+    
+    public sealed class Builder : GeneratedBuilderLite<GCSplitUserProps, Builder> {
+      private GCSplitUserProps result = new GCSplitUserProps();
+      
+      public Builder() {}
+      
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      
+      protected override GCSplitUserProps MessageBeingBuilt {
+        get { return result; }
+      }
+      
+      public override GCSplitUserProps BuildPartial() {
+        if (result == null) {
+          throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+        }
+        GCSplitUserProps returnMe = result;
+        return returnMe;
+      }
+      
+      public override Builder MergeFrom(GCSplitUserProps other) {
+        if (other == GCSplitUserProps.DefaultInstance) return this;
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::CodedInputStream input) {
+        return MergeFrom(input, ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::CodedInputStream input, ExtensionRegistry extensionRegistry) {
+        while (true) {
+          uint tag = input.ReadTag();
+          switch (tag) {
+            case 0: {
+              return this;
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+              return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag);
+              break;
+            }
+          }
+        }
+      }
+      
+    }
+  }
+  
+  #endregion
+  
+}
