@@ -5,13 +5,6 @@ using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
 
 namespace MyLib {
-  public enum PackType {
-    DEFAULT_PACK = 1,
-    EQUIP_PACK = 2,
-    ITEM_PACK = 3,
-    GEM_PACK = 4,
-  }
-
   #region Messages
   [global::System.Serializable]
   public sealed class CGListUserEquip : GeneratedMessageLite<CGListUserEquip, CGListUserEquip.Builder> {
