@@ -4,7 +4,7 @@ namespace Google.ProtocolBuffers {
   public sealed class CodedInputStream {
     private readonly Google.Protobuf.CodedInputStream input;
 
-    public CodedInputStream(byte[] data) {
+    internal CodedInputStream(byte[] data) {
       input = new Google.Protobuf.CodedInputStream(data);
     }
 

@@ -40,9 +40,8 @@ namespace Google.ProtocolBuffers {
       return BuildPartial();
     }
 
-    protected bool ParseUnknownField(CodedInputStream input, ExtensionRegistry extensionRegistry, uint tag) {
+    protected void ParseUnknownField(CodedInputStream input, ExtensionRegistry extensionRegistry, uint tag) {
       input.SkipLastField();
-      return true;
     }
 
     protected void AddRange<T>(IEnumerable<T> values, IList<T> list) {
