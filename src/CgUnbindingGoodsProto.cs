@@ -128,6 +128,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGUnbindingGoods returnMe = result;
+        result = null;
         return returnMe;
       }
       

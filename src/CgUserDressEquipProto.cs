@@ -168,6 +168,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGUserDressEquip returnMe = result;
+        result = null;
         return returnMe;
       }
       

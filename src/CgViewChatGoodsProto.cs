@@ -130,6 +130,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGViewChatGoods returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -85,6 +85,7 @@ namespace MyLib {
                     throw new global::System.InvalidOperationException("build() has already been called on this Builder");
                 }
                 CoolTime returnMe = result;
+                result = null;
                 return returnMe;
             }
 

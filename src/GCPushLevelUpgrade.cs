@@ -122,6 +122,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushLevelUpgrade returnMe = result;
+        result = null;
         return returnMe;
       }
       

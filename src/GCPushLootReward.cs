@@ -103,6 +103,7 @@ namespace MyLib {
         }
         result.lootWrapper_.MakeReadOnly();
         GCPushLootReward returnMe = result;
+        result = null;
         return returnMe;
       }
       

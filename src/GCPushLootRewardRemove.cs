@@ -103,6 +103,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushLootRewardRemove returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -100,6 +100,7 @@ namespace MyLib {
         }
         result.coolTimes_.MakeReadOnly();
         GCPushMemberSkillCD returnMe = result;
+        result = null;
         return returnMe;
       }
       

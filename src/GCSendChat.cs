@@ -80,6 +80,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCSendChat returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -120,6 +120,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCSkillLevelDown returnMe = result;
+        result = null;
         return returnMe;
       }
       

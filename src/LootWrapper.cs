@@ -282,6 +282,7 @@ namespace MyLib {
         }
 
         LootWrapper returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -139,6 +139,7 @@ namespace MyLib {
                     throw new global::System.InvalidOperationException("build() has already been called on this Builder");
                 }
                 ForgeKV returnMe = result;
+                result = null;
                 return returnMe;
             }
 
@@ -315,6 +316,7 @@ namespace MyLib {
                     throw new global::System.InvalidOperationException("build() has already been called on this Builder");
                 }
                 GCAutoRegisterAccount returnMe = result;
+                result = null;
                 return returnMe;
             }
 

@@ -288,6 +288,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPlayerCmd returnMe = result;
+        result = null;
         return returnMe;
       }
 
@@ -714,6 +715,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPlayerMove returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -213,6 +213,7 @@ namespace MyLib {
         }
         result.attributes_.MakeReadOnly();
         GCPushPlayerDressAttributeChanges returnMe = result;
+        result = null;
         return returnMe;
       }
     }
@@ -422,6 +423,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerDressedEquipChange returnMe = result;
+        result = null;
         return returnMe;
       }
     }
@@ -595,6 +597,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerDressInfo returnMe = result;
+        result = null;
         return returnMe;
       }
     }

@@ -272,6 +272,7 @@ namespace MyLib {
                 }
                 result.attributes_.MakeReadOnly();
                 GCBindingSession returnMe = result;
+                result = null;
                 return returnMe;
             }
 

@@ -99,6 +99,7 @@ namespace MyLib {
         }
 
         NoticeContent returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -94,6 +94,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGBindingSession returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -134,6 +134,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGBuyShopProps returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -98,6 +98,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGChangeFightMode returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -76,6 +76,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGChangeScreen4Point returnMe = result;
+        result = null;
         return returnMe;
       }
 

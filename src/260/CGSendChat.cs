@@ -146,6 +146,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGSendChat returnMe = result;
+        result = null;
         return returnMe;
       }
       

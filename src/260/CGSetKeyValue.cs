@@ -105,6 +105,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGSetKeyValue returnMe = result;
+        result = null;
         return returnMe;
       }
       

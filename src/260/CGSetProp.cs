@@ -123,6 +123,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGSetProp returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -175,6 +175,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGCheckout4Storage returnMe = result;
+        result = null;
         return returnMe;
       }
       

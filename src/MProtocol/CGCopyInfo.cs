@@ -76,6 +76,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGCopyInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

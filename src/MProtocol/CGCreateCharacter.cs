@@ -160,6 +160,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGCreateCharacter returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -140,6 +140,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGDelCharacter returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -119,6 +119,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGRegisterAccount returnMe = result;
+        result = null;
         return returnMe;
       }
       

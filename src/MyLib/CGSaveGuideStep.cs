@@ -97,6 +97,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGSaveGuideStep returnMe = result;
+        result = null;
         return returnMe;
       }
       

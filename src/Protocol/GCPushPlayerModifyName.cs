@@ -113,6 +113,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerModifyName returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -110,6 +110,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerPower returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -129,6 +129,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerResurrect returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -113,6 +113,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushPlayerToilState returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -102,6 +102,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCQueryUserEquipInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -123,6 +123,7 @@ namespace MyLib {
         }
         result.skillInfos_.MakeReadOnly();
         GCResetSkillPoint returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -83,6 +83,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCSaveGuideStep returnMe = result;
+        result = null;
         return returnMe;
       }
       

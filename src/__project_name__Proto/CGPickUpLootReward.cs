@@ -100,6 +100,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGPickUpLootReward returnMe = result;
+        result = null;
         return returnMe;
       }
       

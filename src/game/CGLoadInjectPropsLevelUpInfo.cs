@@ -91,6 +91,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGLoadInjectPropsLevelUpInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -92,6 +92,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGLoadMChatShowInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -72,6 +72,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGLoadShortcutsInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -296,6 +296,7 @@ public sealed class UserEquipInfo : pb::GeneratedMessageLite<UserEquipInfo, User
           "build() has already been called on this Builder");
       }
       UserEquipInfo returnMe = result;
+      result = null;
       return returnMe;
     }
 

@@ -125,6 +125,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGLoginAccount returnMe = result;
+        result = null;
         return returnMe;
       }
       

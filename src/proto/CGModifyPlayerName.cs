@@ -106,6 +106,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGModifyPlayerName returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -122,6 +122,7 @@ namespace MyLib {
               "build() has already been called on this Builder");
         }
         global::MyLib.GCPushSendNotice returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -99,6 +99,7 @@ namespace MyLib {
         }
         result.shortCutInfo_.MakeReadOnly();
         global::MyLib.GCPushShortcutsInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -100,6 +100,7 @@ namespace MyLib {
               "build() has already been called on this Builder");
         }
         global::MyLib.GCPushSkillPoint returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -140,6 +140,7 @@ namespace MyLib {
               "build() has already been called on this Builder");
         }
         global::MyLib.GCPushUnitAddBuffer returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -80,6 +80,7 @@ namespace MyLib {
               "build() has already been called on this Builder");
         }
         global::MyLib.GCPut2Storage returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -27,14 +27,14 @@ namespace Google.ProtocolBuffers {
     }
 
     public TMessage Build() {
-      if (!MessageBeingBuilt.IsInitialized) {
+      if (MessageBeingBuilt != null && !MessageBeingBuilt.IsInitialized) {
         throw new InvalidOperationException("Message " + typeof(TMessage).Name + " is missing required fields");
       }
       return BuildPartial();
     }
 
     public TMessage BuildParsed() {
-      if (!MessageBeingBuilt.IsInitialized) {
+      if (MessageBeingBuilt != null && !MessageBeingBuilt.IsInitialized) {
         throw new System.IO.IOException("Message " + typeof(TMessage).Name + " parsed without required fields");
       }
       return BuildPartial();

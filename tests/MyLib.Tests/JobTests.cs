@@ -14,6 +14,15 @@ public class JobTests {
     return parsed;
   }
 
+  // A builder builds once: its second Build() throws, and the message it gave stays as it was built.
+  static TMessage BuildOnce<TMessage, TBuilder>(GeneratedBuilderLite<TMessage, TBuilder> builder)
+      where TMessage : GeneratedMessageLite<TMessage, TBuilder>
+      where TBuilder : GeneratedBuilderLite<TMessage, TBuilder> {
+    TMessage built = builder.Build();
+    Assert.Throws<InvalidOperationException>(() => builder.Build());
+    return built;
+  }
+
   static UnitId Unit(long id) {
     return UnitId.CreateBuilder().SetId(id).SetType(1).Build();
   }
@@ -69,7 +78,7 @@ public class JobTests {
 
   [Fact]
   public void PlayerStatePushes() {
-    GCPushLevelUpgrade upgrade = RoundTrip(GCPushLevelUpgrade.CreateBuilder().SetUnitId(Unit(7)).SetLevel(11).Build(), GCPushLevelUpgrade.ParseFrom);
+    GCPushLevelUpgrade upgrade = RoundTrip(BuildOnce(GCPushLevelUpgrade.CreateBuilder().SetUnitId(Unit(7)).SetLevel(11)), GCPushLevelUpgrade.ParseFrom);
     Assert.Equal(11, upgrade.Level);
     Assert.Equal(7L, upgrade.UnitId.Id);
     Assert.Equal(250, RoundTrip(GCPushExpChange.CreateBuilder().SetExp(250).Build(), GCPushExpChange.ParseFrom).Exp);
@@ -78,7 +87,7 @@ public class JobTests {
     GCPushPlayerResurrect resurrect = RoundTrip(GCPushPlayerResurrect.CreateBuilder().SetHp(100).SetMp(50).SetEnergy(5).Build(), GCPushPlayerResurrect.ParseFrom);
     Assert.Equal(50, resurrect.Mp);
     Assert.Equal(1, RoundTrip(GCPushPlayerToilState.CreateBuilder().SetUnitId(Unit(7)).SetState(1).Build(), GCPushPlayerToilState.ParseFrom).State);
-    BasicData data = BasicData.CreateBuilder().SetTheInt32(5).SetTheInt64(6L).SetTheBool(true).SetTheString("s").SetTheFloat(1.5f).SetTheDouble(2.25).Build();
+    BasicData data = BuildOnce(BasicData.CreateBuilder().SetTheInt32(5).SetTheInt64(6L).SetTheBool(true).SetTheString("s").SetTheFloat(1.5f).SetTheDouble(2.25));
     GCPushPlayerDressAttributeChanges changes = RoundTrip(GCPushPlayerDressAttributeChanges.CreateBuilder().SetUnitId(Unit(7))
         .AddAttributes(RolesAttributes.CreateBuilder().SetAttrKey(1).SetBasicData(data).Build())
         .AddAttributes(RolesAttributes.CreateBuilder().SetAttrKey(2).Build()).Build(), GCPushPlayerDressAttributeChanges.ParseFrom);
@@ -222,7 +231,7 @@ public class JobTests {
     GCPushNotice notice = RoundTrip(GCPushNotice.CreateBuilder().SetContentIndex(3).SetNoticeType(1)
         .AddNoticeContent(NoticeContent.CreateBuilder().SetParam("a").Build()).AddNoticeContent(NoticeContent.CreateBuilder().SetParam("b").Build()).Build(), GCPushNotice.ParseFrom);
     Assert.Equal("b", notice.NoticeContentList[1].Param);
-    Assert.Equal("server down", RoundTrip(GCPushSendNotice.CreateBuilder().SetNoticeType(2).SetNoticeContent("server down").Build(), GCPushSendNotice.ParseFrom).NoticeContent);
+    Assert.Equal("server down", RoundTrip(BuildOnce(GCPushSendNotice.CreateBuilder().SetNoticeType(2).SetNoticeContent("server down")), GCPushSendNotice.ParseFrom).NoticeContent);
   }
 
   [Fact]
@@ -240,7 +249,7 @@ public class JobTests {
     Assert.Equal(2, open.Chapter);
     Assert.Equal(5, open.Level);
     GCListBranchinges lines = RoundTrip(GCListBranchinges.CreateBuilder()
-        .AddBranching(Branching.CreateBuilder().SetLine(1).SetPlayerCount(30).Build())
+        .AddBranching(BuildOnce(Branching.CreateBuilder().SetLine(1).SetPlayerCount(30)))
         .AddBranching(Branching.CreateBuilder().SetLine(2).SetPlayerCount(0).Build()).Build(), GCListBranchinges.ParseFrom);
     Assert.Equal(30, lines.BranchingList[0].PlayerCount);
     Assert.Equal(2, lines.BranchingList[1].Line);

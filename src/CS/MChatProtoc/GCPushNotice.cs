@@ -154,6 +154,7 @@ namespace MyLib {
         }
         result.noticeContent_.MakeReadOnly();
         GCPushNotice returnMe = result;
+        result = null;
         return returnMe;
       }
 

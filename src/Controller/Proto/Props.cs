@@ -97,6 +97,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGListUserEquip returnMe = result;
+        result = null;
         return returnMe;
       }
       
@@ -222,6 +223,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGListBranchinges returnMe = result;
+        result = null;
         return returnMe;
       }
       
@@ -365,6 +367,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGInjectPropsLevelUp returnMe = result;
+        result = null;
         return returnMe;
       }
       
@@ -546,6 +549,7 @@ namespace MyLib {
         }
         result.gemId_.MakeReadOnly();
         CGLevelUpEquip returnMe = result;
+        result = null;
         return returnMe;
       }
       
@@ -707,6 +711,7 @@ namespace MyLib {
         }
         result.gemId_.MakeReadOnly();
         CGLevelUpGem returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -88,6 +88,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushEquipDataUpdate returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -85,6 +85,7 @@ namespace MyLib {
         }
         result.branching_.MakeReadOnly();
         GCListBranchinges returnMe = result;
+        result = null;
         return returnMe;
       }
       public override GCListBranchinges.Builder MergeFrom(GCListBranchinges other) {
@@ -210,6 +211,7 @@ namespace MyLib {
         }
         result.packEntry_.MakeReadOnly();
         GCListUserEquip returnMe = result;
+        result = null;
         return returnMe;
       }
       public override GCListUserEquip.Builder MergeFrom(GCListUserEquip other) {
@@ -332,6 +334,7 @@ namespace MyLib {
           throw new System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCLoadInjectPropsLevelUpInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       public override GCLoadInjectPropsLevelUpInfo.Builder MergeFrom(GCLoadInjectPropsLevelUpInfo other) {
@@ -508,6 +511,7 @@ namespace MyLib {
           throw new System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCLoadMChatShowInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       public override GCLoadMChatShowInfo.Builder MergeFrom(GCLoadMChatShowInfo other) {

@@ -139,6 +139,7 @@ namespace MyLib
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGPlayerMove returnMe = result;
+        result = null;
         return returnMe;
       }
 

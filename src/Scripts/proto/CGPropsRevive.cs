@@ -96,6 +96,7 @@ namespace MyLib
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGPropsRevive returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -176,6 +176,7 @@ namespace MyLib
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGPut2Storage returnMe = result;
+        result = null;
         return returnMe;
       }
 

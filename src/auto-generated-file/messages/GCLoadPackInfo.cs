@@ -137,6 +137,7 @@ namespace MyLib {
         }
         result.packInfo_.MakeReadOnly();
         GCLoadPackInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -97,6 +97,7 @@ namespace MyLib {
         }
         result.shortCutInfo_.MakeReadOnly();
         GCLoadShortcutsInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

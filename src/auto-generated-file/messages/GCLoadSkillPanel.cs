@@ -142,6 +142,7 @@ namespace MyLib {
         }
         result.skillInfos_.MakeReadOnly();
         GCLoadSkillPanel returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -237,6 +237,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         RolesShow returnMe = result;
+        result = null;
         return returnMe;
       }
       

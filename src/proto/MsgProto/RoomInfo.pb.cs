@@ -147,6 +147,7 @@ namespace MyLib {
         }
         result.players_.MakeReadOnly();
         RoomInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -161,6 +161,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         ShortCutInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       

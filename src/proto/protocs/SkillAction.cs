@@ -255,6 +255,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         SkillAction returnMe = result;
+        result = null;
         return returnMe;
       }
 

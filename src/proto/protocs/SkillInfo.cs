@@ -145,6 +145,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         SkillInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -114,6 +114,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         KeyValue returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -93,6 +93,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCViewChatGoods returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -124,6 +124,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GoodsCountChange returnMe = result;
+        result = null;
         return returnMe;
       }
 

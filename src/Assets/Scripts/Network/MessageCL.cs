@@ -162,6 +162,7 @@ namespace MyLib {
                 }
                 GCBuyShopProps returnMe = result;
 
+                result = null;
                 return returnMe;
             }
 

@@ -195,6 +195,7 @@ namespace MyLib {
                 }
                 GCChangeFightMode returnMe = result;
 
+                result = null;
                 return returnMe;
             }
 
@@ -434,6 +435,7 @@ namespace MyLib {
                 }
                 GCCheckout4Storage returnMe = result;
 
+                result = null;
                 return returnMe;
             }
 

@@ -387,6 +387,7 @@ namespace MyLib {
                 }
                 GCChangeScreen4Point returnMe = result;
 
+                result = null;
                 return returnMe;
             }
 

@@ -118,6 +118,7 @@ namespace MyLib {
         }
         result.attributes_.MakeReadOnly();
         PlayerRolesAttributes returnMe = result;
+        result = null;
         return returnMe;
       }
       public override Builder MergeFrom(PlayerRolesAttributes other) {

@@ -116,6 +116,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         RolesAttributes returnMe = result;
+        result = null;
         return returnMe;
       }
       public override Builder MergeFrom(RolesAttributes other) {

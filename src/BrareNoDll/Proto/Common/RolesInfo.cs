@@ -212,6 +212,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         RolesInfo returnMe = result;
+        result = null;
         return returnMe;
       }
       public override Builder MergeFrom(RolesInfo other) {

@@ -236,6 +236,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         DeviceInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

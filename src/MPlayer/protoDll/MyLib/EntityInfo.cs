@@ -316,6 +316,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         EntityInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -105,6 +105,7 @@ namespace MyLib
 					throw new global::System.InvalidOperationException ("build() has already been called on this Builder");
 				}
 				CGSkillLevelUp returnMe = result;
+				result = null;
 				return returnMe;
 			}
 			

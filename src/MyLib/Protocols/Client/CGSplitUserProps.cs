@@ -126,6 +126,7 @@ namespace MyLib
 					throw new global::System.InvalidOperationException ("build() has already been called on this Builder");
 				}
 				CGSplitUserProps returnMe = result;
+				result = null;
 				return returnMe;
 			}
 			

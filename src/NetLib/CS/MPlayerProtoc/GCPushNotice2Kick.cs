@@ -105,6 +105,7 @@ namespace MyLib {
           throw new InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushNotice2Kick returnMe = result;
+        result = null;
         return returnMe;
       }
 

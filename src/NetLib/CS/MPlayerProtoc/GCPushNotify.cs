@@ -105,6 +105,7 @@ namespace MyLib {
           throw new InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushNotify returnMe = result;
+        result = null;
         return returnMe;
       }
 

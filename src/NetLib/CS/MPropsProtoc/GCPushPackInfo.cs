@@ -148,6 +148,7 @@ namespace MyLib {
         }
         result.packInfo_.MakeReadOnly();
         GCPushPackInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

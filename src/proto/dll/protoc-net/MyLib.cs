@@ -199,6 +199,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         global::MyLib.BasicData returnMe = result;
+        result = null;
         return returnMe;
       }
 
@@ -442,6 +443,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         global::MyLib.Branching returnMe = result;
+        result = null;
         return returnMe;
       }
 

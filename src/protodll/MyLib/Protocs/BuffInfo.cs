@@ -291,6 +291,7 @@ namespace MyLib {
         }
         result.attackerPos_.MakeReadOnly();
         BuffInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -115,6 +115,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGAddProp returnMe = result;
+        result = null;
         return returnMe;
       }
 

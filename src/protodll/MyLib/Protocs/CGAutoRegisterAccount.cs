@@ -77,6 +77,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGAutoRegisterAccount returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -297,6 +297,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         PackEntry returnMe = result;
+        result = null;
         return returnMe;
       }
 

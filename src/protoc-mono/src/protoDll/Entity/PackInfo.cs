@@ -110,6 +110,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         PackInfo returnMe = result;
+        result = null;
         return returnMe;
       }
 

@@ -98,6 +98,7 @@ namespace MyLib {
         }
         result.goodsCountChange_.MakeReadOnly();
         GCPushGoodsCountChange returnMe = result;
+        result = null;
         return returnMe;
       }
       

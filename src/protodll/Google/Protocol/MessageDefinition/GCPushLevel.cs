@@ -98,6 +98,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushLevel returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -117,6 +117,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         GCPushLevelOpen returnMe = result;
+        result = null;
         return returnMe;
       }
       

@@ -356,6 +356,7 @@ namespace MyLib {
           throw new global::System.InvalidOperationException("build() has already been called on this Builder");
         }
         CGPlayerCmd returnMe = result;
+        result = null;
         return returnMe;
       }
 
