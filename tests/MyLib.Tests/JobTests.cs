@@ -14,7 +14,7 @@ public class JobTests {
     return parsed;
   }
 
-  // A builder builds once: its second Build() throws, and the message it gave stays as it was built.
+  // A builder builds once: its second Build() throws, as it no longer holds the message it gave.
   static TMessage BuildOnce<TMessage, TBuilder>(GeneratedBuilderLite<TMessage, TBuilder> builder)
       where TMessage : GeneratedMessageLite<TMessage, TBuilder>
       where TBuilder : GeneratedBuilderLite<TMessage, TBuilder> {
