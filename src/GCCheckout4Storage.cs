@@ -1,0 +1,218 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+using Google.ProtocolBuffers;
+using Google.ProtocolBuffers.Descriptors;
+namespace MyLib {
+    public sealed class GCCheckout4Storage : GeneratedMessageLite<GCCheckout4Storage, GCCheckout4Storage.Builder> {
+        private static readonly GCCheckout4Storage defaultInstance = new Builder () .BuildPartial ();
+
+        static GCCheckout4Storage () {
+            object.ReferenceEquals (MPropsProtoc.Descriptor, null);
+        }
+
+        private int memoizedSerializedSize = -1;
+
+        public GCCheckout4Storage() {}
+
+        /**
+     * @return 返回GCCheckout4Storage的缺省实例
+     */
+        public static GCCheckout4Storage DefaultInstance {
+            get {
+                return defaultInstance;
+            }
+        }
+
+        /**
+         * @return 所有必须的域( field)是否都已经被设置,对该类总是返回true
+         */
+        public override bool IsInitialized {
+            get {
+                return true;
+            }
+        }
+
+        /**
+         * 把该对象编码成一个指定输出流(CodedOutputStream)
+         * 
+         * @param output CodedOutputStream
+         * @throws IOException
+         */
+        public override void WriteTo(global::Google.ProtocolBuffers.CodedOutputStream output) {
+            int size = SerializedSize;
+        }
+
+        /**
+         * 返回编码后序列化格式所占的空间大小
+         * 
+         * @return 返回编码后序列化格式所占的空间大小
+         */
+        public override int SerializedSize {
+            get {
+                int size = memoizedSerializedSize;
+
+                if (size != -1)
+                    return size;
+
+                size = 0;
+
+                return size;
+            }
+        }
+
+        /**
+         * 返回该Message对象的hashCode
+         * 
+         * @return 该Message对象的hashCode
+         */
+        public override int GetHashCode() {
+            int hashUid = GetType ().GetHashCode ();
+            return hashUid;
+        }
+
+        /**
+         * 执行对象间的equals操作.
+         * 
+         * @param obj 被比较的对象
+         * @return 相等返回true，否则返回false
+         */
+        public override bool Equals(object obj) {
+            GCCheckout4Storage other = obj as GCCheckout4Storage;
+
+            if (other == null)
+                return false;
+
+            return true;
+        }
+
+        /**
+         * 输出格式化的字符串到Stream里
+         * 
+         * @param writer 输出流
+         * @throws IOException
+         */
+        public override void PrintTo(global::System.IO.TextWriter writer) {}
+
+        /**
+         * 根据输出的ByteString parse出GCCheckout4Storage对象
+         * 
+         * @param data 输出的ByteString
+         * @return 返回GCCheckout4Storage的对象
+         * @throws InvalidProtocolBufferException
+         */
+        public static GCCheckout4Storage ParseFrom(global::Google.ProtocolBuffers.ByteString data) {
+            return ((Builder)CreateBuilder ().MergeFrom (data)).BuildParsed ();
+        }
+
+        /**
+         * 生成一个Builder
+         * 
+         * @return 返回一个Builder对象
+         */
+        public static Builder CreateBuilder() {
+            return new Builder ();
+        }
+
+        /**
+         * @return 返回一个该类Builder的复制对象
+         */
+        public override Builder ToBuilder() {
+            return CreateBuilder (this);
+        }
+
+        /**
+         * @return 返回该对象的复制对象
+         * @param 原型Message
+         */
+        public static Builder CreateBuilder(GCCheckout4Storage prototype) {
+            return new Builder ().MergeFrom (prototype);
+        }
+
+        public sealed class Builder : GeneratedBuilderLite<GCCheckout4Storage, Builder> {
+            private GCCheckout4Storage result = new GCCheckout4Storage();
+
+            protected override Builder ThisBuilder {
+                get {
+                    return this;
+                }
+            }
+
+            /**
+             * 返回要构建的消息
+             * 
+             * @return 返回MessageBeingBuilt
+             */
+            protected override GCCheckout4Storage MessageBeingBuilt {
+                get {
+                    return result;
+                }
+            }
+
+            /**
+             * @return 用部分初始化数据建立一个消息实例
+             */
+            public override GCCheckout4Storage BuildPartial() {
+                if (result == null) {
+                    throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+                }
+                GCCheckout4Storage returnMe = result;
+
+                result = null;
+                return returnMe;
+            }
+
+            /**
+             * 合并GCCheckout4Storage到Builder中
+             * 
+             * @return 返回具体的Builder
+             * @param 被合并的GCCheckout4Storage
+             */
+            public override Builder MergeFrom(GCCheckout4Storage other) {
+                if (other == global::MyLib.GCCheckout4Storage.DefaultInstance) return this;
+                return this;
+            }
+
+            /**
+             * 合并输出流的数据(CodedInputStream)到Builder中
+             * 
+             * @return 返回具体的Builder
+             * @param input 输出流
+             * @throws IOException
+             */
+            public override Builder MergeFrom(global::Google.ProtocolBuffers.CodedInputStream input) {
+                return MergeFrom (input, global::Google.ProtocolBuffers.ExtensionRegistry.Empty);
+            }
+
+            /**
+             * 合并输出流的数据(CodedInputStream)到Builder中
+             * @return 返回具体的Builder
+             * @param input 输出流
+             * @param extensionRegistry 自定义的扩展替换默认扩展
+             * @throws IOException
+             */
+            public override Builder MergeFrom(global::Google.ProtocolBuffers.CodedInputStream input, global::Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
+                while (true) {
+                    uint tag = input.ReadTag();
+                    switch (tag) {
+                    case 0: {
+                        return this;
+                    }
+                    default: {
+                        if (WireFormat.IsEndGroupTag (tag)) {
+                            return this;
+                        }
+
+                        ParseUnknownField (input, extensionRegistry, tag);
+                        break;
+                    }
+                    }
+                }
+            }
+        }
+    }
+}
