@@ -69,7 +69,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGBindingSession ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
     

@@ -109,7 +109,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGBuyShopProps ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
 

@@ -73,7 +73,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGChangeFightMode ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
     

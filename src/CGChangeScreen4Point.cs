@@ -51,7 +51,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGChangeScreen4Point ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
     

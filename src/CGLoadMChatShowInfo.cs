@@ -69,7 +69,7 @@ namespace MyLib {
     }
     
     public static CGLoadMChatShowInfo ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() { return new Builder(); }

@@ -68,7 +68,7 @@ namespace MyLib {
     }
     
     public static CGLoadSkillPanel ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() { return new Builder(); }

@@ -96,7 +96,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGLoginAccount ParseFrom(pb::ByteString data) {
-      return ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     #region Static Builder Methods

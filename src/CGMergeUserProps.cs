@@ -96,7 +96,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGMergeUserProps ParseFrom(pb::ByteString data) {
-      return ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     #region Static Builder Methods

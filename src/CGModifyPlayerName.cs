@@ -77,7 +77,7 @@ namespace MyLib {
     }
     #region MessageLite methods
     public static CGModifyPlayerName ParseFrom(pb::ByteString data) {
-      return ((Builder)CreateBuilder()).MergeFrom(data).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     #region Static Builder Methods

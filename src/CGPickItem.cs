@@ -90,7 +90,7 @@ namespace MyLib {
     }
     
     public static CGPickItem ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static CGPickItem.Builder CreateBuilder() {

@@ -70,7 +70,7 @@ namespace MyLib {
     }
     
     public static CGPickUpLootReward ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static CGPickUpLootReward.Builder CreateBuilder() {

@@ -308,7 +308,7 @@ namespace MyLib {
 
 
     public static CGPlayerCmd ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static Builder CreateBuilder() { return new Builder(); }

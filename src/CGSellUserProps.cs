@@ -96,7 +96,7 @@ namespace MyLib {
     }
     
     public static CGSellUserProps ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static Builder CreateBuilder() {
       return new Builder();

@@ -119,7 +119,7 @@ namespace MyLib {
     }
     
     public static CGSendChat ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static Builder CreateBuilder() {
       return new Builder();

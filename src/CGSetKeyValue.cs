@@ -78,7 +78,7 @@ namespace MyLib {
     }
     
     public static CGSetKeyValue ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static Builder CreateBuilder() {
       return new Builder();

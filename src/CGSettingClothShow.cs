@@ -76,7 +76,7 @@ namespace MyLib {
     }
     
     public static CGSettingClothShow ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static Builder CreateBuilder() {
       return new Builder();

@@ -77,7 +77,7 @@ namespace MyLib
 		}
 
 		public static CGSkillLevelUp ParseFrom(Google.ProtocolBuffers.ByteString data) {
-			return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+			return CreateBuilder().MergeFrom(data).BuildParsed();
 		}
 		
 		public static Builder CreateBuilder() { return new Builder(); }

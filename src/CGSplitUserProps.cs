@@ -98,7 +98,7 @@ namespace MyLib
 		}
 
 		public static CGSplitUserProps ParseFrom(Google.ProtocolBuffers.ByteString data) {
-			return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+			return CreateBuilder().MergeFrom(data).BuildParsed();
 		}
 		
 		public static Builder CreateBuilder() { return new Builder(); }

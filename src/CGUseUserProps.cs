@@ -96,7 +96,7 @@ namespace MyLib {
     }
     
     public static CGUseUserProps ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

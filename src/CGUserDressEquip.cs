@@ -136,7 +136,7 @@ namespace MyLib {
     }
     
     public static CGUserDressEquip ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

@@ -98,7 +98,7 @@ namespace MyLib {
     }
     
     public static CGViewChatGoods ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

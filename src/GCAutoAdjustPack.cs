@@ -52,7 +52,7 @@ namespace MyLib {
         }
 
         public static GCAutoAdjustPack ParseFrom(pb::ByteString data) {
-            return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+            return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         #region MessageLite support methods
         

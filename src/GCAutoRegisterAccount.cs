@@ -78,7 +78,7 @@ namespace MyLib {
         }
 
         public static GCAutoRegisterAccount ParseFrom(pb::ByteString data) {
-            return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+            return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         #region MessageLite support methods
         

@@ -238,7 +238,7 @@ namespace MyLib {
         }
 
         public static GCBindingSession ParseFrom(pb::ByteString data) {
-            return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+            return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         #region MessageLite support methods
         

@@ -139,7 +139,7 @@ namespace MyLib {
          * @throws InvalidProtocolBufferException
          */
         public static GCChangeFightMode ParseFrom(global::Google.ProtocolBuffers.ByteString data) {
-            return ((Builder)CreateBuilder ().MergeFrom (data)).BuildParsed ();
+            return CreateBuilder ().MergeFrom (data).BuildParsed ();
         }
 
         /**

@@ -331,7 +331,7 @@ namespace MyLib {
          * @throws InvalidProtocolBufferException
          */
         public static GCChangeScreen4Point ParseFrom(global::Google.ProtocolBuffers.ByteString data) {
-            return ((Builder)CreateBuilder ().MergeFrom (data)).BuildParsed ();
+            return CreateBuilder ().MergeFrom (data).BuildParsed ();
         }
 
         /**

@@ -106,7 +106,7 @@ namespace MyLib {
          * @throws InvalidProtocolBufferException
          */
         public static GCCheckout4Storage ParseFrom(global::Google.ProtocolBuffers.ByteString data) {
-            return ((Builder)CreateBuilder ().MergeFrom (data)).BuildParsed ();
+            return CreateBuilder ().MergeFrom (data).BuildParsed ();
         }
 
         /**

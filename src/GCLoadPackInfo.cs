@@ -110,7 +110,7 @@ namespace MyLib {
 
     #region Static Methods
     public static GCLoadPackInfo ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
 

@@ -70,7 +70,7 @@ namespace MyLib {
 
     #region Static Methods
     public static GCLoadShortcutsInfo ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
 

@@ -115,7 +115,7 @@ namespace MyLib {
 
     #region Static Methods
     public static GCLoadSkillPanel ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     #endregion
 

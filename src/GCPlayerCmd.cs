@@ -257,7 +257,7 @@ namespace MyLib {
     }
     #region MessageLite
     public static GCPlayerCmd ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     #endregion

@@ -57,7 +57,7 @@ namespace MyLib {
     }
     #region MessageLite
     public static GCPlayerMove ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     #endregion

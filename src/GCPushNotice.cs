@@ -108,7 +108,7 @@ namespace MyLib {
     }
 
     public static GCPushNotice ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static Builder CreateBuilder() { return new Builder(); }

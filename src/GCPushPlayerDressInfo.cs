@@ -76,7 +76,7 @@ namespace MyLib {
     #region Lite runtime methods
     
     public static GCPushPlayerDressInfo ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

@@ -96,7 +96,7 @@ namespace MyLib {
     #region Lite runtime methods
     
     public static GCPushPlayerDressedEquipChange ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

@@ -104,7 +104,7 @@ namespace MyLib {
     }
 
     public static GCPushPlayerResurrect ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static Builder CreateBuilder() { return new Builder(); }

@@ -88,7 +88,7 @@ namespace MyLib {
     }
 
     public static GCPushPlayerToilState ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
 
     public static Builder CreateBuilder() { return new Builder(); }

@@ -91,7 +91,7 @@ namespace MyLib {
     #endregion
     
     public static GCPushSendNotice ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

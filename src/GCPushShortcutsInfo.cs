@@ -67,7 +67,7 @@ namespace MyLib {
     #endregion
     
     public static GCPushShortcutsInfo ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

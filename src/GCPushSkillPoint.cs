@@ -69,7 +69,7 @@ namespace MyLib {
     #endregion
     
     public static GCPushSkillPoint ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

@@ -109,7 +109,7 @@ namespace MyLib {
     #endregion
     
     public static GCPushUnitAddBuffer ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

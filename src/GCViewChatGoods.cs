@@ -62,7 +62,7 @@ namespace MyLib {
       PrintField("packEntry", hasPackEntry, packEntry_, writer);
     }
     public static GCViewChatGoods ParseFrom(pb::ByteString data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     
     public static Builder CreateBuilder() {

@@ -261,7 +261,7 @@ namespace MyLib {
     public static Builder CreateBuilder() { return new Builder(); }
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public static Builder CreateBuilder(LootWrapper prototype) {
-      return (Builder)new Builder().MergeFrom(prototype);
+      return new Builder().MergeFrom(prototype);
     }
 
     #region Nested types

@@ -78,7 +78,7 @@ namespace MyLib {
     public static Builder CreateBuilder() { return new Builder(); }
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public static Builder CreateBuilder(NoticeContent prototype) {
-      return (Builder)new Builder().MergeFrom(prototype);
+      return new Builder().MergeFrom(prototype);
     }
 
     #region Nested types
