@@ -75,9 +75,9 @@ namespace MyLib {
     }
     public int X {
       get { return x_; }
-      set { Setx(value); }
+      set { SetX(value); }
     }
-    private void Setx(int value) {
+    private void SetX(int value) {
       hasX = true;
       x_ = value;
     }
@@ -87,9 +87,9 @@ namespace MyLib {
     }
     public int Y {
       get { return y_; }
-      set { Sety(value); }
+      set { SetY(value); }
     }
-    private void Sety(int value) {
+    private void SetY(int value) {
       hasY = true;
       y_ = value;
     }
@@ -99,9 +99,9 @@ namespace MyLib {
     }
     public int Z {
       get { return z_; }
-      set { Setz(value); }
+      set { SetZ(value); }
     }
-    private void Setz(int value) {
+    private void SetZ(int value) {
       hasZ = true;
       z_ = value;
     }
@@ -125,9 +125,9 @@ namespace MyLib {
     }
     public int HP {
       get { return hP_; }
-      set { SethP(value); }
+      set { SetHP(value); }
     }
-    private void SethP(int value) {
+    private void SetHP(int value) {
       hasHP = true;
       hP_ = value;
     }

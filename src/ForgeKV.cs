@@ -46,11 +46,11 @@ namespace MyLib {
                 return lev_;
             }
             set {
-                Setlev(value);
+                SetLev(value);
             }
         }
 
-        private void Setlev(int value) {
+        private void SetLev(int value) {
             hasLev = true;
             lev_ = value;
         }

@@ -42,9 +42,9 @@ namespace MyLib {
     }
     public int TotalPoint {
       get { return totalPoint_; }
-      set { SettotalPoint(value); }
+      set { SetTotalPoint(value); }
     }
-    private void SettotalPoint(int value) {
+    private void SetTotalPoint(int value) {
       hasTotalPoint = true;
       totalPoint_ = value;
     }

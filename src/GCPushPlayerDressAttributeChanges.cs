@@ -85,8 +85,8 @@ namespace MyLib {
       if (other == null) return false;
       if (hasUnitId != other.hasUnitId || (hasUnitId && !unitId_.Equals(other.unitId_))) return false;
       if(attributes_.Count != other.attributes_.Count) return false;
-      for(int ixattributes_ = 0; ixattributes_ < attributes_.Count; ixattributes_++) {
-        if(!attributes_[ixattributes_].Equals(other.attributes_[ixattributes_])) return false;
+      for(int ix = 0; ix < attributes_.Count; ix++) {
+        if(!attributes_[ix].Equals(other.attributes_[ix])) return false;
       }
       return true;
     }

@@ -25,9 +25,9 @@ namespace MyLib {
     public bool HasValue { get { return hasValue; } }
     public string Value {
       get { return value_; }
-      set { Setvalue(value); }
+      set { SetValue(value); }
     }
-    private void Setvalue(string value) {
+    private void SetValue(string value) {
       pb::ThrowHelper.ThrowIfNull(value, "value");
       hasValue = true;
       value_ = value;

@@ -74,9 +74,9 @@ namespace MyLib {
     }
     public int Count {
       get { return count_; }
-      set { Setcount(value); }
+      set { SetCount(value); }
     }
-    private void Setcount(int value) {
+    private void SetCount(int value) {
         hasCount = true;
         count_ = value;
     }
@@ -85,9 +85,9 @@ namespace MyLib {
     }
     public int Index {
       get { return index_; }
-      set { Setindex(value); }
+      set { SetIndex(value); }
     }
-    private void Setindex(int value) {
+    private void SetIndex(int value) {
         hasIndex = true;
         index_ = value;
     }
@@ -102,9 +102,9 @@ namespace MyLib {
     }
     public int Level {
       get { return level_; }
-      set { Setlevel(value); }
+      set { SetLevel(value); }
     }
-    private void Setlevel(int value) {
+    private void SetLevel(int value) {
         hasLevel = true;
         level_ = value;
     }
@@ -113,9 +113,9 @@ namespace MyLib {
     }
     public int ExtraAttack {
       get { return extraAttack_; }
-      set { SetextraAttack(value); }
+      set { SetExtraAttack(value); }
     }
-    private void SetextraAttack(int value) {
+    private void SetExtraAttack(int value) {
         hasExtraAttack = true;
         extraAttack_ = value;
     }
@@ -124,9 +124,9 @@ namespace MyLib {
     }
     public int ExtraDefense {
       get { return extraDefense_; }
-      set { SetextraDefense(value); }
+      set { SetExtraDefense(value); }
     }
-    private void SetextraDefense(int value) {
+    private void SetExtraDefense(int value) {
         hasExtraDefense = true;
         extraDefense_ = value;
     }

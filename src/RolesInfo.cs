@@ -51,9 +51,9 @@ namespace MyLib {
     }
     public string Name {
       get { return name_; }
-      set { Setname(value); }
+      set { SetName(value); }
     }
-    private void Setname(string value) {
+    private void SetName(string value) {
       pb::ThrowHelper.ThrowIfNull(value, "value");
       hasName = true;
       name_ = value;
@@ -64,9 +64,9 @@ namespace MyLib {
     }
     public int Level {
       get { return level_; }
-      set { Setlevel(value); }
+      set { SetLevel(value); }
     }
-    private void Setlevel(int value) {
+    private void SetLevel(int value) {
       hasLevel = true;
       level_ = value;
     }
@@ -76,9 +76,9 @@ namespace MyLib {
     }
     public global::MyLib.Job Job {
       get { return job_; }
-      set { Setjob(value); }
+      set { SetJob(value); }
     }
-    private void Setjob(global::MyLib.Job value) {
+    private void SetJob(global::MyLib.Job value) {
       hasJob = true;
       job_ = value;
     }

@@ -74,9 +74,9 @@ namespace MyLib {
     }
     public int X {
       get { return x_; }
-      set { Setx(value); }
+      set { SetX(value); }
     }
-    private void Setx(int value) {
+    private void SetX(int value) {
       hasX = true;
       x_ = value;
     }
@@ -86,9 +86,9 @@ namespace MyLib {
     }
     public int Y {
       get { return y_; }
-      set { Sety(value); }
+      set { SetY(value); }
     }
-    private void Sety(int value) {
+    private void SetY(int value) {
       hasY = true;
       y_ = value;
     }
@@ -98,9 +98,9 @@ namespace MyLib {
     }
     public int Z {
       get { return z_; }
-      set { Setz(value); }
+      set { SetZ(value); }
     }
-    private void Setz(int value) {
+    private void SetZ(int value) {
       hasZ = true;
       z_ = value;
     }
@@ -110,9 +110,9 @@ namespace MyLib {
     }
     public int Dir {
       get { return dir_; }
-      set { Setdir(value); }
+      set { SetDir(value); }
     }
-    private void Setdir(int value) {
+    private void SetDir(int value) {
       hasDir = true;
       dir_ = value;
     }

@@ -40,9 +40,9 @@ namespace MyLib {
     }
     public int Level {
       get { return level_; }
-      set { Setlevel(value); }
+      set { SetLevel(value); }
     }
-    private void Setlevel(int value) {
+    private void SetLevel(int value) {
       hasLevel = true;
       level_ = value;
     }
@@ -52,9 +52,9 @@ namespace MyLib {
     }
     public int Pos {
       get { return pos_; }
-      set { Setpos(value); }
+      set { SetPos(value); }
     }
-    private void Setpos(int value) {
+    private void SetPos(int value) {
       hasPos = true;
       pos_ = value;
     }
