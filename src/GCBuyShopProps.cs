@@ -71,8 +71,8 @@ namespace MyLib {
          * @return 该Message对象的hashCode
          */
         public override int GetHashCode() {
-            int hashUid = GetType ().GetHashCode ();
-            return hashUid;
+            int hash = GetType ().GetHashCode ();
+            return hash;
         }
 
         /**

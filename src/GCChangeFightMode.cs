@@ -98,9 +98,9 @@ namespace MyLib {
          * @return 该Message对象的hashCode
          */
         public override int GetHashCode() {
-            int hashUid = GetType ().GetHashCode ();
-            if (hasFightMode) hashUid ^= FightMode.GetHashCode ();
-            return hashUid;
+            int hash = GetType ().GetHashCode ();
+            if (hasFightMode) hash ^= FightMode.GetHashCode ();
+            return hash;
         }
 
         /**

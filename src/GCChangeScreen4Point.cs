@@ -260,15 +260,15 @@ namespace MyLib {
          * @return 该Message对象的hashCode
          */
         public override int GetHashCode() {
-            int hashUid = GetType ().GetHashCode ();
-            if (hasX) hashUid ^= X.GetHashCode ();
-            if (hasY) hashUid ^= Y.GetHashCode ();
-            if (hasZ) hashUid ^= Z.GetHashCode ();
-            if (hasDirection) hashUid ^= Direction.GetHashCode ();
-            if (hasMapId) hashUid ^= MapId.GetHashCode ();
-            if (hasDungeonBaseId) hashUid ^= DungeonBaseId.GetHashCode ();
-            if (hasDungeonId) hashUid ^= DungeonId.GetHashCode ();
-            return hashUid;
+            int hash = GetType ().GetHashCode ();
+            if (hasX) hash ^= X.GetHashCode ();
+            if (hasY) hash ^= Y.GetHashCode ();
+            if (hasZ) hash ^= Z.GetHashCode ();
+            if (hasDirection) hash ^= Direction.GetHashCode ();
+            if (hasMapId) hash ^= MapId.GetHashCode ();
+            if (hasDungeonBaseId) hash ^= DungeonBaseId.GetHashCode ();
+            if (hasDungeonId) hash ^= DungeonId.GetHashCode ();
+            return hash;
         }
 
         /**
